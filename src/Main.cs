@@ -1,6 +1,9 @@
+using System;
+using System.Collections.Generic;
 using Autofac;
 using Plugin.Extension.Contexts;
 using Plugin.Extension.Registrations;
+using Plugin.Test.TestCases.Examples;
 
 namespace Plugin.Test
 {
@@ -10,6 +13,8 @@ namespace Plugin.Test
     /// </summary>
     public static class Main
     {
+        private static readonly Stack<IDisposable> Subscriptions = new Stack<IDisposable>();
+
         /// <summary>
         /// Метод конфигурации плагина. Вызывается на этапе инициализации кассового модуля
         /// </summary>
@@ -28,7 +33,9 @@ namespace Plugin.Test
         /// <param name="container">Контейнер зависимостей, предоставляемый после инициализации плагина</param>
         public static void Run(IContainer container)
         {
+            PluginContext.Container = container;
             container.RegisterPaymentSystems();
+            DeliveryExamples.CatchingTransferDeliveryDrderToTimeToCookStatus(Subscriptions);
         }
 
         /// <summary>
@@ -37,6 +44,10 @@ namespace Plugin.Test
         /// <param name="container">Контейнер зависимостей</param>
         public static void Stop(IContainer container)
         {
+            while (Subscriptions.Count > 0)
+            {
+                Subscriptions.Pop().Dispose();
+            }
         }
     }
 }

@@ -18,8 +18,8 @@ namespace Plugin.Test
     public static class PluginContext
     {
         /// <summary>
-        /// Must be set by the host code after the container is built and before any property below
-        /// is read; otherwise each property read fails on a null container.
+        /// Set by Main.Run once the host has built the container; no property below may be read
+        /// before that.
         /// </summary>
         [NotNull]
         public static IContainer Container { get; set; }
@@ -88,6 +88,6 @@ namespace Plugin.Test
         /// one is present.
         /// </summary>
         [CanBeNull]
-        public static IPaymentClient PaymentPosClient => Container.Resolve<IPaymentClient>();
+        public static IPaymentClient PaymentPosClient => Container.ResolveOptional<IPaymentClient>();
     }
 }
