@@ -35,7 +35,7 @@ namespace Plugin.Test
         {
             PluginContext.Container = container;
             container.RegisterPaymentSystems();
-            DeliveryExamples.CatchingTransferDeliveryDrderToTimeToCookStatus(Subscriptions);
+            DeliveryExamples.CatchingTransferDeliveryOrderToTimeToCookStatus(Subscriptions);
         }
 
         /// <summary>

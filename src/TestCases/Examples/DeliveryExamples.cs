@@ -15,7 +15,7 @@ namespace Plugin.Test.TestCases.Examples
         /// Each subscription goes onto the given stack so the caller can dispose it later; the
         /// handler is empty, so changes are only observed.
         /// </summary>
-        public static void CatchingTransferDeliveryDrderToTimeToCookStatus(Stack<IDisposable> subscriptions)
+        public static void CatchingTransferDeliveryOrderToTimeToCookStatus(Stack<IDisposable> subscriptions)
         {
             subscriptions.Push(PluginContext.Notifications.DeliveryOrderChanged.Select(item => item.Entity).Subscribe(order =>
             {
