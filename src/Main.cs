@@ -23,8 +23,7 @@ namespace Plugin.Test
         {
             // The executing assembly is this plugin's own, so only payment processors defined in
             // this plugin are registered.
-            var assembly = System.Reflection.Assembly.GetExecutingAssembly();
-            builder.AddPaymentProcessors(assembly);
+            builder.AddPaymentProcessors(System.Reflection.Assembly.GetExecutingAssembly());
         }
 
         /// <summary>
